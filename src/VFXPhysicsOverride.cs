@@ -4,6 +4,10 @@ namespace Evvavo.education_vfx.Shared.VFXPhysicsOverride
 {
     public partial class VFXPhysicsOverride : MonoBehaviour
     {
+        private ParticleSystem[] _particleSystems;
+        private BoxCollider _virtualCollider;
+        private bool _currentState;
+
         private void Awake()
         {
             _particleSystems = GetComponentsInChildren<ParticleSystem>();
